@@ -1,0 +1,9 @@
+/// <summary>
+/// Equipment slots on a character body; the file name says EquipmentSlots.
+/// </summary>
+public enum BodyPart
+{
+	Head,
+	Body,
+	Legs
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Exposes a grid index for an object.
+/// </summary>
+public interface IIndexable
+{
+	IVector3Index GetIndex();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Adds the pet to a white list.
+/// </summary>
+public interface IPettable
+{
+	void AddToWhiteList();
+}
