@@ -1,0 +1,6 @@
+/// <summary>
+/// A weapon that IWeaponProvider supplies.
+/// </summary>
+public class Weapon
+{
+}

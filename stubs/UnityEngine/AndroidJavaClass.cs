@@ -1,0 +1,23 @@
+// Stand-in for the Unity engine (not on these machines): there is no Android here, and the ad SDK
+// that src/ calls through it (com.mobbanana.host.MobCompat) is not rebuilt.
+namespace UnityEngine
+{
+	/// <summary>
+	/// Writes each static call as a log line naming class, method and arguments. Nothing answers: the
+	/// host delivers the SDK's answer to YAdsController.AndroidSdkResult, as Android does.
+	/// </summary>
+	public class AndroidJavaClass
+	{
+		readonly string className;
+
+		public AndroidJavaClass(string className)
+		{
+			this.className = className;
+		}
+
+		public void CallStatic(string methodName, params object[] args)
+		{
+			Debug.Log(className + "." + methodName + "(" + string.Join(", ", args) + ")");
+		}
+	}
+}
