@@ -184,12 +184,12 @@ public class YAdsController : MonoBehaviour
     }
 
     /// <summary>
-    /// Random.Range(0, 100) with ints yields 0..99. A rate of 100 or more is always true, 0 is true
-    /// one time in 100, and a negative rate is never true.
+    /// Random.Range(0, 100) with ints yields 0..99, so a rate n is true n times in 100: a rate of 100
+    /// or more is always true, and 0 or less never.
     /// </summary>
     public static bool RateIn(int rate)
     {
-        return rate >= UnityEngine.Random.Range(0, 100);
+        return rate > UnityEngine.Random.Range(0, 100);
     }
 
     public static void FirstInGame()

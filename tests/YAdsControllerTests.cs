@@ -108,4 +108,14 @@ public class YAdsControllerTests : IDisposable
 		YAdsController.ShowToast("hello");
 		Assert.Equal(1, Count("YAdsController ShowToast hello"));
 	}
+
+	[Fact]
+	public void RateInNeverPassesZeroAndAlwaysPassesTheRewardRate()
+	{
+		for (int draw = 0; draw < 1000; draw++)
+		{
+			Assert.False(YAdsController.RateIn(0));
+			Assert.True(YAdsController.RateIn(YAdsController.GetRewardInsertRate()));
+		}
+	}
 }
