@@ -141,13 +141,13 @@ public class YAdsController : MonoBehaviour
 		// The callback replaces any earlier one; only the latest caller is rewarded when
 		// AndroidSdkResult reports success.
 		OnRewardAction = action;
-		AndroidJavaClass aj = new AndroidJavaClass("com.mobbanana.host.MobCompat");
+		using AndroidJavaClass aj = new AndroidJavaClass("com.mobbanana.host.MobCompat");
 		aj.CallStatic("showUnityReward", new object[] { "unity success"});
 	}
     public static void ShowInsert(int type, string desc)
     {
 		Debug.Log("YadsControls.ShowInsert : "+type+"  "+desc);
-		AndroidJavaClass aj = new AndroidJavaClass("com.mobbanana.host.MobCompat");
+		using AndroidJavaClass aj = new AndroidJavaClass("com.mobbanana.host.MobCompat");
 		aj.CallStatic("showLog");
 	}
     public static int index = 0;
@@ -157,7 +157,7 @@ public class YAdsController : MonoBehaviour
 		// and the other four in each five call showLog.
 		index++;
 		Debug.Log("YadsController.ShowFullVideo : " + desc);
-		AndroidJavaClass aj = new AndroidJavaClass("com.mobbanana.host.MobCompat");
+		using AndroidJavaClass aj = new AndroidJavaClass("com.mobbanana.host.MobCompat");
 		if (index % 5 == 0)
 		{
 			aj.CallStatic("showFullScreen");

@@ -6,7 +6,7 @@ namespace UnityEngine
 	/// Writes each static call as a log line naming class, method and arguments. Nothing answers: the
 	/// host delivers the SDK's answer to YAdsController.AndroidSdkResult, as Android does.
 	/// </summary>
-	public class AndroidJavaClass
+	public class AndroidJavaClass : System.IDisposable
 	{
 		readonly string className;
 
@@ -18,6 +18,11 @@ namespace UnityEngine
 		public void CallStatic(string methodName, params object[] args)
 		{
 			Debug.Log(className + "." + methodName + "(" + string.Join(", ", args) + ")");
+		}
+
+		/// <summary>Releases the Java reference; the stand-in holds none.</summary>
+		public void Dispose()
+		{
 		}
 	}
 }
