@@ -1,5 +1,5 @@
 /// <summary>
-/// Equipment slots on a character body; the file name says EquipmentSlots.
+/// Equipment slots on a character body.
 /// </summary>
 public enum BodyPart
 {
